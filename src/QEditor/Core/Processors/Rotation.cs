@@ -1,0 +1,7 @@
+namespace Mars.inPhoto.Core.Processors
+{
+    public enum Rotation
+    {
+        None
+    }
+}

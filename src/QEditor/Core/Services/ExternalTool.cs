@@ -1,0 +1,6 @@
+namespace Mars.inPhoto.Core.Services
+{
+    public class ExternalTool
+    {
+    }
+}
